@@ -1,0 +1,7 @@
+namespace Shared
+{
+  public interface IApplicationFactory
+  {
+    App Create();
+  }
+}
